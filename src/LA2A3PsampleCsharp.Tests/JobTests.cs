@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -96,6 +97,13 @@ namespace LA2A3PsampleCsharp.Tests
 			StartUnit(0);
 			Assert.Null(Connect(true));
 			Assert.Null(Output("2500", "7500"));
+			// Closing the window while connected lets the unit go, so it answers the next connection.
+			form.Close();
+			using (TcpClient client = new TcpClient("127.0.0.1", 10001) { ReceiveTimeout = 2000 })
+			using (StreamWriter writer = new StreamWriter(client.GetStream()) { AutoFlush = true }) {
+				writer.Write("DI\n");
+				Assert.Equal("0", new StreamReader(client.GetStream()).ReadLine());
+			}
 			Assert.Equal("AO0 2500\nAO1 7500\n", StopUnit());
 		}
 

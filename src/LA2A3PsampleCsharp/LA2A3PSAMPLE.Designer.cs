@@ -13,6 +13,12 @@ namespace LA2A3PsampleCsharp {
             if (disposing && (components != null)) {
                 components.Dispose();
             }
+            if (disposing) {
+                // Closing the form closes an open connection and ends the driver; the finalizer
+                // does this only for a form that was never disposed.
+                if (connected) FENBERIO.LALanio.Close(lanio);
+                FENBERIO.LALanio.End();
+            }
             base.Dispose(disposing);
         }
 
