@@ -186,11 +186,9 @@ namespace LA2A3PsampleCsharp
 			if (stat == 0) {
 				throw new Exception("Input error");
 			}
-			string temp="";
 			// Only bits 0 to 2 are read. Example: state 5 (binary 101) shows "DI1:ON DI2:OFF
 			// DI3:ON".
-			temp=string.Format("DI1:{0} DI2:{1} DI3:{2}", (((state&1)!=0)?"ON":"OFF"), (((state&2)!=0)?"ON":"OFF"), (((state&4)!=0)?"ON":"OFF"));
-			INPUTTEXT.Text = temp;
+			INPUTTEXT.Text = string.Format("DI1:{0} DI2:{1} DI3:{2}", (((state&1)!=0)?"ON":"OFF"), (((state&2)!=0)?"ON":"OFF"), (((state&4)!=0)?"ON":"OFF"));
 		}
 	}
 }
